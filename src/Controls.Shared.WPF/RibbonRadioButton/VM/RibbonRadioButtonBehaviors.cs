@@ -4,6 +4,11 @@ using System.Windows;
 
 namespace Syncfusion.Windows.Tools.MVVM
 {
+	public class RibbonRadioButtonSmallIconChangedCommand : ControlCommandBase<RibbonRadioButtonSmallIconChangedCommandBehavior, RibbonRadioButton>
+	{
+		public RibbonRadioButtonSmallIconChangedCommand() : base() { }
+	}
+
 	public class RibbonRadioButtonSmallIconChangedCommandBehavior : CommandBehaviorBase<RibbonRadioButton>
 	{
 		protected virtual void OnEventRaised(object sender, System.Windows.DependencyPropertyChangedEventArgs e)
