@@ -21,7 +21,7 @@ namespace Syncfusion.Windows.Tools.MVVM
 
 		protected override void OnTargetAttached()
 		{
-			((System.Windows.Controls.Primitives.Selector)this.TargetObject).SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(OnEventRaised);
+			this.TargetObject.SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(OnEventRaised);
 		}
 	}
 
